@@ -1,0 +1,11 @@
+using PELTELOR.ElreVia.Core.Components;
+
+namespace PELTELOR.ElreVia.LibManObject
+{
+	[ReleasedInterface]
+	public interface ILibraryBrowserLibrary
+	{
+		string Name { get; }
+		ILibraryBrowserNode[] Nodes { get; }
+	}
+}

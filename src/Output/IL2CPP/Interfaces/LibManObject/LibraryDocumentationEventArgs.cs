@@ -1,0 +1,46 @@
+using System;
+using PELTELOR.ElreVia.Core.Components;
+using PELTELOR.ElreVia.Core.Objects;
+using PELTELOR.ElreVia.Core;
+
+namespace PELTELOR.ElreVia.LibManObject
+{
+	public enum DocumentationCreationStatus : int
+	{
+		[ReleasedEnumMember]
+		None,
+		[ReleasedEnumMember]
+		Creating,
+		[ReleasedEnumMember]
+		Created,
+		[ReleasedEnumMember]
+		Cancelled,
+		[ReleasedEnumMember]
+		Failed
+	}
+
+	[ReleasedClass]
+	public class LibraryDocumentationEventArgs : EventArgs
+	{
+		private DocumentationCreationStatus _dca;
+		private string _stMessage;
+
+		public LibraryDocumentationEventArgs(
+			DocumentationCreationStatus dca,
+			string stMessage)
+		{
+			_dca = dca;
+			_stMessage = stMessage;
+		}
+
+		public DocumentationCreationStatus Status
+		{
+			get { return _dca; }
+		}
+
+		public string Message
+		{
+			get { return _stMessage; }
+		}
+	}
+}
