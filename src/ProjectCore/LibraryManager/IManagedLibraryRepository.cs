@@ -1,7 +1,7 @@
 using System.IO;
-using _3S.ElreVia.Core.Components;
+using PELTELOR.ElreVia.Core.Components;
 
-namespace _3S.ElreVia.LibManObject
+namespace PELTELOR.ElreVia.LibManObject
 {
 	#region IManagedLibraryRepository
 	[ReleasedInterface()]

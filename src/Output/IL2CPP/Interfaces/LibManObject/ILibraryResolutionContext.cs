@@ -1,0 +1,10 @@
+using PELTELOR.ElreVia.Core.Components;
+
+namespace PELTELOR.ElreVia.LibManObject
+{
+	[ReleasedInterface]
+	public interface ILibraryResolutionContext
+	{
+		void Release();
+	}
+}

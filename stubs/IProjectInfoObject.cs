@@ -1,0 +1,8 @@
+// Stand-in for the host IDE's core assembly, which can't be had here: only the type that the library names, with no members.
+
+namespace PELTELOR.ElreVia.ProjectInfoObject
+{
+	public interface IProjectInfoObject
+	{
+	}
+}
