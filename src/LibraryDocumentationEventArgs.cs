@@ -22,20 +22,20 @@ namespace PELTELOR.ElreVia.LibManObject
 	[ReleasedClass]
 	public class LibraryDocumentationEventArgs : EventArgs
 	{
-		private DocumentationCreationStatus _dca;
+		private DocumentationCreationStatus _status;
 		private string _stMessage;
 
 		public LibraryDocumentationEventArgs(
 			DocumentationCreationStatus dca,
 			string stMessage)
 		{
-			_dca = dca;
+			_status = dca;
 			_stMessage = stMessage;
 		}
 
 		public DocumentationCreationStatus Status
 		{
-			get { return _dca; }
+			get { return _status; }
 		}
 
 		public string Message
